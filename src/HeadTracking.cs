@@ -14,7 +14,7 @@ public class HeadTracking : MonoBehaviour
     void Update()
     {
         // Yaw turns the player body; pitch and roll tilt only the head.
-        player.transform.Rotate(0, -Input.gyro.rotationRateUnbiased.y, 0);
-        head.transform.Rotate(-Input.gyro.rotationRateUnbiased.x, 0, Input.gyro.rotationRateUnbiased.z);
+        player.transform.Rotate(0, -Input.gyro.rotationRateUnbiased.y * Mathf.Rad2Deg * Time.deltaTime, 0);
+        head.transform.Rotate(-Input.gyro.rotationRateUnbiased.x * Mathf.Rad2Deg * Time.deltaTime, 0, Input.gyro.rotationRateUnbiased.z * Mathf.Rad2Deg * Time.deltaTime);
     }
 }

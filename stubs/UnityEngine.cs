@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: its world is one collider, the ground plane y = 0, and a gyroscope that holds the rates it is given.
+// Stand-in for the Unity engine: its world is one collider, the ground plane y = 0, a gyroscope that holds the rates it is given, and frames 0.02 s apart.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -37,6 +37,16 @@ namespace UnityEngine
 	{
 		public bool enabled;
 		public Vector3 rotationRateUnbiased;
+	}
+
+	public static class Mathf
+	{
+		public const float Rad2Deg = 180 / MathF.PI;
+	}
+
+	public static class Time
+	{
+		public static float deltaTime = 0.02f;
 	}
 
 	public static class Input

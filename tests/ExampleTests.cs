@@ -11,7 +11,7 @@ public class ExampleTests
 		var output = new StringWriter();
 		Console.SetOut(output);
 		Example.Main(new[] { "3,1,2,3", "0.5,0,0,-1" });
-		Assert.Equal("effects 0, player (0, -2, 0), head (-1, 0, 3)\neffects 1, player (0, -2, 0), head (-1, 0, 2)\n", output.ToString());
+		Assert.Equal("effects 0, player (0, -2.291831, 0), head (-1.1459155, 0, 3.4377465)\neffects 1, player (0, -2.291831, 0), head (-1.1459155, 0, 2.291831)\n", output.ToString());
 	}
 
 }
